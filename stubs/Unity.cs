@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine and the car controller's camera: only the members the scripts call.
+// Stand-in for the Unity engine and the car controller's camera: only the members that the scripts and the engine's part call.
 using System.Collections.Generic; using System.Reflection; using UnityEngine;
 public class RCCCarCamera : MonoBehaviour { public Transform playerCar; public float distance; public float height; }
 namespace UnityEngine {

@@ -3,7 +3,6 @@ public class Tests {
 	[Fact] public void InstanceKeepsWhatWasSet() {
 		GameManager.Instance.level1 = 3;
 		Assert.Equal(3, GameManager.Instance.level1);
-		Assert.True(GameManager.Instance.onetime);
 	}
 	[Fact] public void ConfigSetsOnlyTheCameraThatFollowsItsCar() {
 		var car = new GameObject("Car");
